@@ -1,0 +1,11 @@
+namespace XDraw.Editor
+{
+	public enum Tool
+	{
+		/// <summary>
+		/// Zero makes selection the default tool.
+		/// </summary>
+		Select = 0,
+		NewObject,
+	};
+}
