@@ -1,5 +1,4 @@
 using System.Windows;
-using XDraw.Controls;
 
 namespace XDraw.Editor
 {
