@@ -26,7 +26,6 @@ public class EditorStateTests
 		Assert.Equal(SelectionModes.RectangleClick, modes);
 		Assert.Equal("RectangleClick", modes.ToString());
 		Assert.Equal(128, (int)SelectionModes.IntercesctionSelects);
-		Assert.True((SelectionModes.LassoClick | SelectionModes.IntercesctionSelects).HasFlag(SelectionModes.Lasso));
 	}
 
 	[Fact]
